@@ -1,0 +1,30 @@
+using ProtoBuf;
+using System;
+
+namespace GameProtocol
+{
+	[Serializable, ProtoContract(Name="ShowPubPoker_Res")]
+	public class ShowPubPoker_Res : IExtensible
+	{
+		private int _code;
+		private IExtension extensionObject;
+		
+		[ProtoMember(1, IsRequired=true, Name="code", DataFormat=DataFormat.TwosComplement)]
+		public int code
+		{
+			get
+			{
+				return this._code;
+			}
+			set
+			{
+				this._code = value;
+			}
+		}
+		
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}
