@@ -163,4 +163,88 @@ namespace GameProtocol
 	RSGT_DBL = 3
     }
     
+    [global::ProtoBuf.ProtoContract(Name = "GameType")]
+    public enum GameType
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="GT_HOLDEM", Value=0)]
+	GT_HOLDEM = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "GameStatus")]
+    public enum GameStatus
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="GAME_PREPARE", Value=0)]
+	GAME_PREPARE = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "RoomStatus")]
+    public enum RoomStatus
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="FREE_ROOM", Value=0)]
+	FREE_ROOM = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "RoleWhere")]
+    public enum RoleWhere
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="ROLE_IN_ROOM", Value=0)]
+	ROLE_IN_ROOM = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "RoleStatus")]
+    public enum RoleStatus
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="LOOKER", Value=0)]
+	LOOKER = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "LinkStatus")]
+    public enum LinkStatus
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="NOT_LINK", Value=0)]
+	NOT_LINK = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "FarenStartType")]
+    public enum FarenStartType
+    {       
+        	[global::ProtoBuf.ProtoEnum(Name="NORMAL_START_REGISTER", Value=0)]
+	NORMAL_START_REGISTER = 0
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "ClubNoticeType")]
+    public enum ClubNoticeType
+    {       
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "FarendType")]
+    public enum FarendType
+    {       
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "DealEnum")]
+    public enum DealEnum
+    {       
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "ClubOptMsgType")]
+    public enum ClubOptMsgType
+    {       
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "ChangRoomSetupType")]
+    public enum ChangRoomSetupType
+    {       
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "WhyBroadcast")]
+    public enum WhyBroadcast
+    {       
+    }
+    
+    [global::ProtoBuf.ProtoContract(Name = "LanguageID")]
+    public enum LanguageID
+    {       
+    }
+    
 }

@@ -1,4 +1,3 @@
-using DataStructure;
 using ProtoBuf;
 using ProtoBuf.Meta;
 namespace GameProtocol

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using BaseData;
 namespace GameProtocol
 {
     [global::ProtoBuf.ProtoContract(Name = @"MsgCode")]
