@@ -2,7 +2,6 @@
 // members that NativeTools.cs calls, so that the library builds and runs outside Unity. GameObject keeps
 // its objects by name and AddComponent calls the component's Awake, as Unity does; AndroidJavaObject
 // stands in for the device's com.p.NativeTools.
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
