@@ -89,6 +89,19 @@ namespace GameProtocol.Tests
             }
         }
 
+        [Fact]
+        public void EveryResponseIdFollowsItsRequestId()
+        {
+            foreach (string name in Enum.GetNames(typeof(MsgCode)))
+            {
+                if (!name.EndsWith("_REQ") || !Enum.TryParse(name.Substring(0, name.Length - 4) + "_RES", out MsgCode response))
+                {
+                    continue;
+                }
+                Assert.True((int)Enum.Parse(typeof(MsgCode), name) + 1 == (int)response, name + " is not answered by the next id");
+            }
+        }
+
         private static byte[] Hex(string text)
         {
             return Convert.FromHexString(text.Replace(" ", ""));

@@ -484,8 +484,8 @@ namespace GameProtocol
         [global::ProtoBuf.ProtoEnum(Name = @"MODIFY_CLUB_ACHI_REQ", Value = 1201082)]
         MODIFY_CLUB_ACHI_REQ = 1201082,
 
-        [global::ProtoBuf.ProtoEnum(Name = @"MODIFY_CLUB_ACHI_RES", Value = 1201093)]
-        MODIFY_CLUB_ACHI_RES = 1201093,
+        [global::ProtoBuf.ProtoEnum(Name = @"MODIFY_CLUB_ACHI_RES", Value = 1201083)]
+        MODIFY_CLUB_ACHI_RES = 1201083,
 
         [global::ProtoBuf.ProtoEnum(Name = @"CLUB_OPT_MSG_NOTICE", Value = 1201100)]
         CLUB_OPT_MSG_NOTICE = 1201100,
