@@ -43,8 +43,7 @@ public class NativeTools : MonoBehaviour
 	}
 
 	public int sendSMS(string smsto, string sms_body){
-		int status= androidObj.CallStatic<int> ("sendSMS", smsto + ":" + sms_body);
-		return status;
+		return androidObj.CallStatic<int> ("sendSMS", smsto + ":" + sms_body);
 	}
 
 	public string GetLanguageEnv(){
@@ -90,7 +89,7 @@ public class NativeTools : MonoBehaviour
 	public void RefreshSemaphoreInfo(string info){
 		if (semaphoreCallback != null && info != null) {
 			String[] semaphoreInfo = info.Split(':'); 
-			semaphoreCallback (semaphoreInfo [0].ToString (), int.Parse (semaphoreInfo [1]));		 
+			semaphoreCallback (semaphoreInfo [0], int.Parse (semaphoreInfo [1]));		 
 		}
 	}
 
